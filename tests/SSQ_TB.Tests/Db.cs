@@ -1,5 +1,5 @@
 using System;
-using System.IO;
+using System.Collections.Generic;
 using Mono.Data.Sqlite;
 
 namespace SSQ_TB.Tests
@@ -25,6 +25,21 @@ namespace SSQ_TB.Tests
                 con.Open();
                 return (long)new SqliteCommand("select count(*) from " + table, con).ExecuteScalar();
             }
+        }
+
+        public static List<string> Column(string sql)
+        {
+            List<string> values = new List<string>();
+            using (SqliteConnection con = new SqliteConnection("Data Source=" + Path))
+            {
+                con.Open();
+                SqliteDataReader reader = new SqliteCommand(sql, con).ExecuteReader();
+                while (reader.Read())
+                {
+                    values.Add(reader[0].ToString());
+                }
+            }
+            return values;
         }
 
         /// <summary>两表清空，再写入 TaoBaoNo 的行：期号, united_id, 号码, 倍投数, 页数, 类型</summary>
