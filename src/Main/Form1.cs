@@ -311,8 +311,8 @@ namespace SSQ_TB
 
         private void sjdb_btn_Click(object sender, EventArgs e)
         {
-            result_dgv.DataSource = "";
-            detail_dgv.DataSource = "";
+            result_dgv.DataSource = null;
+            detail_dgv.DataSource = null;
             if (!result_dgv.Columns.Contains("查看"))
             {
                 DataGridViewButtonColumn blcv = new DataGridViewButtonColumn();

@@ -10,13 +10,13 @@ namespace SSQ_TB
             InitializeComponent();
         }
 
-        //号码统计在界面线程上计算，显示时立即画出窗体
-        protected override void OnVisibleChanged(EventArgs e)
+        //号码统计在界面线程上计算：显示时先处理完窗口消息，把窗体画出来
+        protected override void SetVisibleCore(bool value)
         {
-            base.OnVisibleChanged(e);
-            if (this.Visible)
+            base.SetVisibleCore(value);
+            if (value)
             {
-                this.Refresh();
+                Application.DoEvents();
             }
         }
     }

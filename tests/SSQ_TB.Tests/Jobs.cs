@@ -11,7 +11,7 @@ using Xunit;
 namespace SSQ_TB.Tests
 {
     /// <summary>
-    /// 像用户一样操作 Form1：回答 QiDong，点菜单，关掉弹出的消息框并记下其文字。
+    /// 像用户一样操作 Form1：回答 QiDong，点菜单，关掉弹出的消息框（Mono 的 MessageBoxForm）并记下其文字。
     /// </summary>
     public static class Jobs
     {
@@ -36,10 +36,9 @@ namespace SSQ_TB.Tests
                         q.bxbm_rb.Checked = !neirong;
                         q.Close();
                     }
-                    else if (!(f is Form1))
+                    else if (f.GetType().Name == "MessageBoxForm")
                     {
-                        FieldInfo text = f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
-                        Messages.Add(text == null ? f.Text : (string)text.GetValue(f));
+                        Messages.Add((string)f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f));
                         f.Close();
                     }
                 }
