@@ -8,7 +8,8 @@ dotnet build src/Main -nologo -v q -clp:NoSummary
 out=src/Main/bin/Debug/net48
 sed -i 's#key="TaoBaoUrl" value="[^"]*"#key="TaoBaoUrl" value="http://127.0.0.1:8765"#' $out/SSQ_TB.exe.config
 python3 stubs/taobao_site.py stubs/plans.json 8765 &
-trap 'kill $!' EXIT
+site=$!
+trap 'kill $site' EXIT
 export PATH="$PWD/stubs:$PATH" MONO_IOMAP=all
 run=(mono $out/SSQ_TB.exe)
 if [ -z "${DISPLAY:-}" ]; then run=(xvfb-run -a "${run[@]}"); fi
