@@ -16,8 +16,8 @@ namespace SSQ_TB.Tests
                 Jobs.Click(form, "号码获取ToolStripMenuItem", "清空数据ToolStripMenuItem1");
                 Jobs.Said("清空完成！");
             }
-            Assert.Equal(0, Db.Count("United"));
-            Assert.Equal(0, Db.Count("TaoBaoNo"));
+            Assert.Empty(Db.Column("select * from United"));
+            Assert.Empty(Db.Column("select * from TaoBaoNo"));
             Assert.Empty(Directory.GetFiles(Path.Combine(Path.GetDirectoryName(Db.Path), "temp")));
         }
 

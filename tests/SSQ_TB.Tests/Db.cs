@@ -18,15 +18,6 @@ namespace SSQ_TB.Tests
             }
         }
 
-        public static long Count(string table)
-        {
-            using (SqliteConnection con = new SqliteConnection("Data Source=" + Path))
-            {
-                con.Open();
-                return (long)new SqliteCommand("select count(*) from " + table, con).ExecuteScalar();
-            }
-        }
-
         public static List<string> Column(string sql)
         {
             List<string> values = new List<string>();

@@ -91,7 +91,7 @@ namespace SSQ_TB.Tests
                 Jobs.Click(form, "号码获取ToolStripMenuItem", "获得列表ToolStripMenuItem");
                 Jobs.Said("获得合买页数失败！");
             }
-            Assert.Equal(0, Db.Count("United"));
+            Assert.Empty(Db.Column("select * from United"));
         }
     }
 }
