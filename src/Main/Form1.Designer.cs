@@ -813,6 +813,7 @@ namespace SSQ_TB
             this.Text = "淘宝-排五采集器-13.0(www.lottery-tools.example)-永久免费";
             this.Load += new System.EventHandler(this.Form1_Load);
             this.SizeChanged += new System.EventHandler(this.Form1_SizeChanged);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.Form1_FormClosing);
             this.Controls.SetChildIndex(this.pictureBox1, 0);
             this.Controls.SetChildIndex(this.statusStrip1, 0);
             this.Controls.SetChildIndex(this.menuStrip1, 0);

@@ -751,6 +751,12 @@ namespace SSQ_TB
             }
         }
 
+        //退出时隐藏托盘图标
+        private void Form1_FormClosing(object sender, FormClosingEventArgs e)
+        {
+            notifyIcon1.Visible = false;
+        }
+
         private void notifyIcon1_MouseClick(object sender, MouseEventArgs e)
         {
             if (e.Button == MouseButtons.Left)
@@ -788,6 +794,7 @@ namespace SSQ_TB
 
         private void 退出软件ToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            notifyIcon1.Visible = false;
             System.Windows.Forms.Application.Exit();
         }
 
