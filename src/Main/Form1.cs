@@ -451,6 +451,7 @@ namespace SSQ_TB
             File.Delete(path);
             File.Move(path1, path);
             File.Delete(path1);
+            HQlist = null;   //数据已清空，号码统计时重新读取
             MessageBox.Show("清空完成！");
         }
         #endregion
@@ -730,6 +731,7 @@ namespace SSQ_TB
                 }
                 cmd.Transaction.Commit();
                 con.Close();
+                HQlist = null;   //号码已写入，号码统计时重新读取
                 MessageBox.Show("获得合买列表完成！");
             }
 

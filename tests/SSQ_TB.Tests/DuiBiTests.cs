@@ -71,6 +71,14 @@ namespace SSQ_TB.Tests
                 Series s = Jobs.Find<Chart>(form, "hq_chart").Series[0];
                 Assert.Equal(new double[] { 5, 6, 5, 1, 1, 0, 0, 4, 4, 4 }, s.Points.Select(p => p.YValues[0]).ToArray());
                 Assert.True(s.IsValueShownAsLabel);
+
+                // 清空数据后再统计：图表与总共条数随之清零
+                Jobs.Click(form, "号码获取ToolStripMenuItem", "清空数据ToolStripMenuItem1");
+                Jobs.Said("清空完成！");
+                Jobs.Click(form, "号码统计ToolStripMenuItem1");
+                Assert.Equal(new double[10], Jobs.Find<Chart>(form, "hq_chart").Series[0].Points.Select(p => p.YValues[0]).ToArray());
+                // zgts_tssl 不在状态栏上，直接读它
+                Assert.Equal("【总共条数】:0", ((ToolStripStatusLabel)typeof(Form1).GetField("zgts_tssl", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form)).Text);
             }
         }
     }
