@@ -290,11 +290,11 @@ namespace SSQ_TB
         {
             if (e.ColumnIndex == syhm_dgv.Columns["查看"].Index)
             {
-                string abc = syhm_dgv.Rows[e.RowIndex].Cells[3].Value.ToString();
-                string[] b = abc.Split('&');
-                string[] c = b[2].Split('=');
-                string d = c[1];
-                string url = "http://caipiao.taobao.com/lottery/order/united_detail.htm?spm=0.0.0.0.qgMsKo&united_id=" + d;
+                string link = syhm_dgv.Rows[e.RowIndex].Cells[3].Value.ToString();
+                string[] parts = link.Split('&');
+                string[] idPair = parts[2].Split('=');
+                string unitedId = idPair[1];
+                string url = "http://caipiao.taobao.com/lottery/order/united_detail.htm?spm=0.0.0.0.qgMsKo&united_id=" + unitedId;
                 System.Diagnostics.Process.Start("IEXPLORE.EXE", url);
             }
         }
@@ -417,11 +417,11 @@ namespace SSQ_TB
         {
             if (e.ColumnIndex == detail_dgv.Columns[0].Index)
             {
-                string abc = detail_dgv.Rows[e.RowIndex].Cells[3].Value.ToString();
-                string[] b = abc.Split('&');
-                string[] c = b[2].Split('=');
-                string d = c[1];
-                string url = "http://caipiao.taobao.com/lottery/order/united_detail.htm?spm=0.0.0.0.qgMsKo&united_id=" + d;
+                string link = detail_dgv.Rows[e.RowIndex].Cells[3].Value.ToString();
+                string[] parts = link.Split('&');
+                string[] idPair = parts[2].Split('=');
+                string unitedId = idPair[1];
+                string url = "http://caipiao.taobao.com/lottery/order/united_detail.htm?spm=0.0.0.0.qgMsKo&united_id=" + unitedId;
                 System.Diagnostics.Process.Start("IEXPLORE.EXE", url);
             }
         }
