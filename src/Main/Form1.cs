@@ -477,7 +477,7 @@ namespace SSQ_TB
             con.Close();
             #endregion
             #region 所有号码统计
-            List<string> haohaomastr = new List<string>();
+            List<string> haomastr = new List<string>();
 
             for (int n1 = 0; n1 < 10; n1++)
             {
@@ -489,7 +489,7 @@ namespace SSQ_TB
                         {
                             for (int n5 = 0; n5 < 10; n5++)
                             {
-                                haohaomastr.Add(
+                                haomastr.Add(
                                     n1.ToString() +
                                     n2.ToString() +
                                     n3.ToString() +
@@ -502,7 +502,7 @@ namespace SSQ_TB
             }
 
             HaoMaDuiBi hmdb = new HaoMaDuiBi();
-            suoyouhaomatongji_dgv.DataSource = hmdb.DuiBi3(haohaomastr, ds.Tables[0]);
+            suoyouhaomatongji_dgv.DataSource = hmdb.DuiBi3(haomastr, ds.Tables[0]);
             #endregion
             #region 号码个数统计图
 
