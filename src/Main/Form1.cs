@@ -538,7 +538,6 @@ namespace SSQ_TB
                 int[] shumuzu = new int[10];
                 for (int i = 0; i < 10; i++)
                 {
-                    DataPoint dp = new DataPoint();
                     for (int j = 0; j < HQlist.Count; j++)
                     {
                         if (HQlist[j] == i)
