@@ -1,4 +1,4 @@
-// 替身：System.Windows.Forms.DataVisualization.Charting（Mono 的同名程序集只是空壳，见 NOTES.md 7）。
+// 替身：System.Windows.Forms.DataVisualization.Charting（Mono 的同名程序集只是空壳）。
 // 只有 Form1 及其设计器用到的成员；Chart 把各序列的每个点画成一根柱子，
 // IsValueShownAsLabel 时在柱顶写出数值。
 using System;

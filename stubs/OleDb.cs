@@ -1,4 +1,4 @@
-// 替身：System.Data.OleDb 与 Jet 提供程序（Microsoft.Jet.OLEDB.4.0），Mono 的 OleDb 未实现（NOTES.md 5）。
+// 替身：System.Data.OleDb 与 Jet 提供程序（Microsoft.Jet.OLEDB.4.0），Mono 的 OleDb 未实现。
 // 编入 SSQ_TB.exe，把工作交给 Mono.Data.Sqlite：打开 Jet 连接串里 Data Source 指向的文件
 // （反斜杠换成 '/'），按参数加入的顺序绑定 Form1 的 '?' 占位符，和 OLE DB 一样。
 using System.Text.RegularExpressions;
